@@ -7,6 +7,7 @@ using cakeslice;
 public class Example
 {
     public PaintOutline paint;
+    public Outline[] outlines;
     public RenderCameraAnimator render;
     public UIAnimationAttribute ui;
     Animator camera;
@@ -18,6 +19,7 @@ public class Example
             paint.gameObject.AddComponent<Outline>();
         new GameObject().AddComponent<Outline>().transform.SetParent(paint.transform);
         paint.GetType().GetMethod("Start", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(paint, null);
+        outlines = paint.transform.GetComponentsInChildren<Outline>();
         camera = new GameObject().AddComponent<Animator>();
         camera.gameObject.SetActive(false);
         camera.Play("Idle");
@@ -31,7 +33,6 @@ public class Example
 
     void Run()
     {
-        Outline[] outlines = paint.transform.GetComponentsInChildren<Outline>();
         void Send(string call, Action action)
         {
             action();

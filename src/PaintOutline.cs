@@ -7,10 +7,6 @@ public class PaintOutline : MonoBehaviour
 {
     Outline thisOutline;
     List<Outline> childOutlines = new List<Outline>();
-    /// <summary>
-    /// Appends without clearing, so each extra call duplicates entries and later paints or erases
-    /// them repeatedly.
-    /// </summary>
     public void InitOutlines()
     {
         if (null == thisOutline)
@@ -20,6 +16,7 @@ public class PaintOutline : MonoBehaviour
         // Includes the Outline on this object itself, so thisOutline also appears in
         // childOutlines.
         Outline[] childOutline = transform.GetComponentsInChildren<Outline>();
+        childOutlines.Clear();
         for (int i =0; i<childOutline.Length; i++)
         {
             childOutlines.Add(childOutline[i]);

@@ -1,5 +1,5 @@
+using System.Reflection;
 using UnityEngine;
-using cakeslice;
 using Xunit;
 
 public class Tests
@@ -7,12 +7,13 @@ public class Tests
     [Theory, InlineData(true), InlineData(false)]
     public void PaintsThenErasesEveryOutline(bool ownOutline)
     {
-        PaintOutline paint = new Example(ownOutline).paint;
-        Outline[] outlines = paint.transform.GetComponentsInChildren<Outline>();
-        paint.PaintAllOutlines();
-        Assert.All(outlines, outline => Assert.True(outline.painted));
-        paint.EraseAllOutlines();
-        Assert.All(outlines, outline => Assert.False(outline.painted));
+        Example scene = new Example(ownOutline);
+        scene.paint.InitOutlines();
+        Assert.Equal(scene.outlines.Length, ((dynamic)typeof(PaintOutline).GetField("childOutlines", BindingFlags.NonPublic | BindingFlags.Instance).GetValue(scene.paint)).Count);
+        scene.paint.PaintAllOutlines();
+        Assert.All(scene.outlines, outline => Assert.True(outline.painted));
+        scene.paint.EraseAllOutlines();
+        Assert.All(scene.outlines, outline => Assert.False(outline.painted));
     }
 
     [Fact]
